@@ -1,0 +1,7 @@
+namespace Utage
+{
+	public abstract class AdvEffectDataTween : AdvEffectData
+	{
+		public iTweenData tweenData;
+	}
+}
